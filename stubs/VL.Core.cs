@@ -87,22 +87,14 @@ namespace VL.Core
         where T : PatchedObject<T>
     {
         private readonly NodeContext context;
-        private readonly uint identity;
 
         protected PatchedObject()
         {
         }
 
-        protected PatchedObject(NodeContext context, uint identity)
-        {
-            this.context = context;
-            this.identity = identity;
-        }
+        protected PatchedObject(NodeContext context, uint identity) => this.context = context;
 
-        protected PatchedObject(T other)
-            : this(other.context, other.identity)
-        {
-        }
+        protected PatchedObject(T other) => context = other.context;
 
         public NodeContext __GetContext__() => context;
 
@@ -154,11 +146,7 @@ namespace VL.Core
                 initializer.CollectDependencies(this);
         }
 
-        public void AddInitializer(AssemblyInitializer initializer)
-        {
-            if (!initializers.Contains(initializer))
-                initializers.Add(initializer);
-        }
+        public void AddInitializer(AssemblyInitializer initializer) => initializers.Add(initializer);
 
         public void AddPath(string baseDirectory, string path) => paths.Add(Path.Combine(baseDirectory, path));
     }
@@ -168,30 +156,30 @@ namespace VL.Core.CompilerServices
 {
     public sealed class NameAttribute : Attribute
     {
-        public NameAttribute(string name) => Name = name;
-
-        public string Name { get; }
+        public NameAttribute(string name)
+        {
+        }
     }
 
     public sealed class SmellAttribute : Attribute
     {
-        public SmellAttribute(SymbolSmell smell) => Smell = smell;
-
-        public SymbolSmell Smell { get; }
+        public SmellAttribute(SymbolSmell smell)
+        {
+        }
     }
 
     public sealed class CategoryAttribute : Attribute
     {
-        public CategoryAttribute(string category) => Category = category;
-
-        public string Category { get; }
+        public CategoryAttribute(string category)
+        {
+        }
     }
 
     public sealed class ShowCategoryAttribute : Attribute
     {
-        public ShowCategoryAttribute(bool show) => Show = show;
-
-        public bool Show { get; }
+        public ShowCategoryAttribute(bool show)
+        {
+        }
     }
 
     public sealed class CreateNewAttribute : Attribute
