@@ -38,64 +38,54 @@ namespace _VL_Addons_Color_
 	{
 		public void OperatorGreater(int Input_In, int Input_2_In, out bool Result_Out)
 		{
-			Integer32._Operations_.OperatorGreater(Input_In, Input_2_In, out var bool0);
-			Result_Out = bool0;
+			Integer32._Operations_.OperatorGreater(Input_In, Input_2_In, out Result_Out);
 		}
 
 		public void OperatorLess(int Input_In, int Input_2_In, out bool Result_Out)
 		{
-			Integer32._Operations_.OperatorLess(Input_In, Input_2_In, out var bool1);
-			Result_Out = bool1;
+			Integer32._Operations_.OperatorLess(Input_In, Input_2_In, out Result_Out);
 		}
 
 		public void Max(double Input_In, double Input_2_In, out double Output_Out)
 		{
 			// The generic Max is given this struct as its implementation type, so the comparison
 			// it needs is resolved to OperatorGreater/OperatorLess for double declared here.
-			Generic._Operations_.Max<double, __AdaptiveImplementations__ImqCYlVJr2bLdFviacdy5C>(Input_In, Input_2_In, out var result);
-			Output_Out = result;
+			Generic._Operations_.Max<double, __AdaptiveImplementations__ImqCYlVJr2bLdFviacdy5C>(Input_In, Input_2_In, out Output_Out);
 		}
 
 		public void OperatorGreater(double Input_In, double Input_2_In, out bool Result_Out)
 		{
-			Float64._Operations_.OperatorGreater(Input_In, Input_2_In, out var bool2);
-			Result_Out = bool2;
+			Float64._Operations_.OperatorGreater(Input_In, Input_2_In, out Result_Out);
 		}
 
 		public void Min(double Input_In, double Input_2_In, out double Output_Out)
 		{
-			Generic._Operations_.Min<double, __AdaptiveImplementations__ImqCYlVJr2bLdFviacdy5C>(Input_In, Input_2_In, out var result0);
-			Output_Out = result0;
+			Generic._Operations_.Min<double, __AdaptiveImplementations__ImqCYlVJr2bLdFviacdy5C>(Input_In, Input_2_In, out Output_Out);
 		}
 
 		public void OperatorLess(double Input_In, double Input_2_In, out bool Result_Out)
 		{
-			Float64._Operations_.OperatorLess(Input_In, Input_2_In, out var bool3);
-			Result_Out = bool3;
+			Float64._Operations_.OperatorLess(Input_In, Input_2_In, out Result_Out);
 		}
 
 		public void Max(float Input_In, float Input_2_In, out float Output_Out)
 		{
-			Generic._Operations_.Max<float, __AdaptiveImplementations__ImqCYlVJr2bLdFviacdy5C>(Input_In, Input_2_In, out var result1);
-			Output_Out = result1;
+			Generic._Operations_.Max<float, __AdaptiveImplementations__ImqCYlVJr2bLdFviacdy5C>(Input_In, Input_2_In, out Output_Out);
 		}
 
 		public void OperatorGreater(float Input_In, float Input_2_In, out bool Result_Out)
 		{
-			Float32._Operations_.OperatorGreater(Input_In, Input_2_In, out var bool4);
-			Result_Out = bool4;
+			Float32._Operations_.OperatorGreater(Input_In, Input_2_In, out Result_Out);
 		}
 
 		public void Min(float Input_In, float Input_2_In, out float Output_Out)
 		{
-			Generic._Operations_.Min<float, __AdaptiveImplementations__ImqCYlVJr2bLdFviacdy5C>(Input_In, Input_2_In, out var result2);
-			Output_Out = result2;
+			Generic._Operations_.Min<float, __AdaptiveImplementations__ImqCYlVJr2bLdFviacdy5C>(Input_In, Input_2_In, out Output_Out);
 		}
 
 		public void OperatorLess(float Input_In, float Input_2_In, out bool Result_Out)
 		{
-			Float32._Operations_.OperatorLess(Input_In, Input_2_In, out var bool5);
-			Result_Out = bool5;
+			Float32._Operations_.OperatorLess(Input_In, Input_2_In, out Result_Out);
 		}
 	}
 }
