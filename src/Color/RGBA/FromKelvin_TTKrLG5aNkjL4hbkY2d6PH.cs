@@ -11,13 +11,13 @@ namespace _VL_Addons_Color_.Color.RGBA
     
     
     [VL.Core.CompilerServices.NameAttribute("FromKelvin")]
-    [VL.Core.CompilerServices.SmellAttribute(((VL.Core.SymbolSmell)(8)))]
+    [VL.Core.CompilerServices.SmellAttribute(VL.Core.SymbolSmell.Internal)]
     [VL.AppServices.CompilerServices.ElementAttribute(TracingId=46570, DocumentId="ImqCYlVJr2bLdFviacdy5C", PersistentId="TTWkRJ5dWmoJ3heoE8a8TE", Name="FromKelvin")]
     [System.SerializableAttribute()]
     public sealed class FromKelvin_TTKrLG5aNkjL4hbkY2d6PH : VL.Core.PatchedObject<FromKelvin_TTKrLG5aNkjL4hbkY2d6PH>, System.IDisposable
     {
         [VL.Core.CompilerServices.CreateNewAttribute()]
-        [VL.Core.CompilerServices.SmellAttribute(((VL.Core.SymbolSmell)(8)))]
+        [VL.Core.CompilerServices.SmellAttribute(VL.Core.SymbolSmell.Internal)]
         [VL.Core.CompilerServices.ShowCategoryAttribute(true)]
         [VL.AppServices.CompilerServices.ElementAttribute(DocumentId="ImqCYlVJr2bLdFviacdy5C", PersistentId="EX5Frc0JXNKM2zraM56qxt", Name="Create")]
         public static FromKelvin_TTKrLG5aNkjL4hbkY2d6PH Create(VL.Core.NodeContext Node_Context)
@@ -29,7 +29,7 @@ namespace _VL_Addons_Color_.Color.RGBA
             return result.__Create__(Node_Context);
         }
         [VL.Core.CompilerServices.CreateDefaultAttribute()]
-        [VL.Core.CompilerServices.SmellAttribute(((VL.Core.SymbolSmell)(8)))]
+        [VL.Core.CompilerServices.SmellAttribute(VL.Core.SymbolSmell.Internal)]
         [VL.Core.CompilerServices.ShowCategoryAttribute(true)]
         [VL.AppServices.CompilerServices.ElementAttribute(Name="CreateDefault")]
         public static FromKelvin_TTKrLG5aNkjL4hbkY2d6PH CreateDefault()
@@ -38,7 +38,7 @@ namespace _VL_Addons_Color_.Color.RGBA
             // is requested while one is already being built, the recursion is reported instead of
             // looping forever. The thread-static field is always reset in finally, even when
             // construction throws.
-            if ((__instanceBeingConstructed__ != null))
+            if (__instanceBeingConstructed__ != null)
             {
                 return VL.AppServices.CompilationHelper.ReportRecursive(__instanceBeingConstructed__);
             }
@@ -55,7 +55,7 @@ namespace _VL_Addons_Color_.Color.RGBA
             }
         }
         
-        [VL.Core.CompilerServices.SmellAttribute(((VL.Core.SymbolSmell)(8)))]
+        [VL.Core.CompilerServices.SmellAttribute(VL.Core.SymbolSmell.Internal)]
         [VL.Core.CompilerServices.ShowCategoryAttribute(true)]
         [VL.AppServices.CompilerServices.ElementAttribute(DocumentId="ImqCYlVJr2bLdFviacdy5C", PersistentId="BoXATwC0ivgOjkNirBz0Qg", Name="Update")]
         public FromKelvin_TTKrLG5aNkjL4hbkY2d6PH Update(int Input_In, out global::Stride.Core.Mathematics.Color4 Output_Out)
@@ -400,7 +400,7 @@ namespace _VL_Addons_Color_.Color.RGBA
             this.__if_HZNpMKhlpvaNUSgqLK5ye6 = other.__if_HZNpMKhlpvaNUSgqLK5ye6;
         }
         
-        [VL.Core.CompilerServices.SmellAttribute(((VL.Core.SymbolSmell)(8)))]
+        [VL.Core.CompilerServices.SmellAttribute(VL.Core.SymbolSmell.Internal)]
         public FromKelvin_TTKrLG5aNkjL4hbkY2d6PH __Create__(VL.Core.NodeContext Node_Context)
         {
             System.Runtime.CompilerServices.RuntimeHelpers.EnsureSufficientExecutionStack();
@@ -462,7 +462,7 @@ namespace _VL_Addons_Color_.Color.RGBA
         [VL.AppServices.CompilerServices.ElementAttribute(TracingId=46584, DocumentId="ImqCYlVJr2bLdFviacdy5C", PersistentId="Q50arPNocJ9MTo96NzReMd", Name="Temp")]
         public double Temp;
         
-        [VL.Core.CompilerServices.SmellAttribute(((VL.Core.SymbolSmell)(8)))]
+        [VL.Core.CompilerServices.SmellAttribute(VL.Core.SymbolSmell.Internal)]
         public FromKelvin_TTKrLG5aNkjL4hbkY2d6PH __CreateDefault__()
         {
             var result = this;
