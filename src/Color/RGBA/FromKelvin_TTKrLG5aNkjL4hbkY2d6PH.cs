@@ -404,15 +404,12 @@ namespace _VL_Addons_Color_.Color.RGBA
         public FromKelvin_TTKrLG5aNkjL4hbkY2d6PH __Create__(VL.Core.NodeContext Node_Context)
         {
             System.Runtime.CompilerServices.RuntimeHelpers.EnsureSufficientExecutionStack();
-            var result = this;
-            {
-                // A freshly created node starts with the default colour and a temperature of 0, a
-                // value the clamped input can never produce. Because of this, the first Update in
-                // immutable mode always sees a change.
-                this.__slot_E8bbJpM1y86N3gZNcqqz8O = _CoreLibBasics_.Color.RGBA._Operations_.CreateDefault();
-                this.Temp = 0d;
-            }
-            return result;
+            // A freshly created node starts with the default colour and a temperature of 0, a
+            // value the clamped input can never produce. Because of this, the first Update in
+            // immutable mode always sees a change.
+            this.__slot_E8bbJpM1y86N3gZNcqqz8O = _CoreLibBasics_.Color.RGBA._Operations_.CreateDefault();
+            this.Temp = 0d;
+            return this;
         }
         
         /// <summary>
@@ -465,12 +462,9 @@ namespace _VL_Addons_Color_.Color.RGBA
         [VL.Core.CompilerServices.SmellAttribute(VL.Core.SymbolSmell.Internal)]
         public FromKelvin_TTKrLG5aNkjL4hbkY2d6PH __CreateDefault__()
         {
-            var result = this;
-            {
-                this.__slot_E8bbJpM1y86N3gZNcqqz8O = _CoreLibBasics_.Color.RGBA._Operations_.CreateDefault();
-                this.Temp = 0d;
-            }
-            return result;
+            this.__slot_E8bbJpM1y86N3gZNcqqz8O = _CoreLibBasics_.Color.RGBA._Operations_.CreateDefault();
+            this.Temp = 0d;
+            return this;
         }
         
         /// <summary>
