@@ -2,12 +2,7 @@ namespace _VL_Addons_Color_.Color.RGBA
 {
     #pragma warning disable 169, 67, 649, 693, 765, 108, 114, 1591
     using System;
-    using System.Linq;
     using System.Collections.Generic;
-    using System.Collections.Concurrent;
-    using System.Collections.Immutable;
-    using System.Runtime.CompilerServices;
-    using ArgumentOutOfRangeException = System.ArgumentOutOfRangeException;
     
     
     [VL.Core.CompilerServices.NameAttribute("FromKelvin")]
